@@ -36,9 +36,7 @@ namespace Aldario.Common.TimeConversions
         /// </summary>
         public static long GetUnixTimeNow()
         {
-            // Local time is passed, so the result is offset from UTC seconds by the machine's time
-            // zone.
-            return ConvertToUnixTime(DateTime.Now);
+            return ConvertToUnixTime(DateTime.UtcNow);
         }
     }
 }

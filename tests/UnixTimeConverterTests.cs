@@ -24,5 +24,11 @@ namespace Aldario.Common.TimeConversions
         {
             Assert.Equal(new DateTime(2020, 2, 29, 12, 0, 0), UnixTimeConverter.ConvertFromUnixTime(1582977600));
         }
+
+        [Fact]
+        public void GetUnixTimeNowGivesUtcSeconds()
+        {
+            Assert.InRange(UnixTimeConverter.GetUnixTimeNow() - DateTimeOffset.UtcNow.ToUnixTimeSeconds(), -2, 2);
+        }
     }
 }
